@@ -96,8 +96,8 @@ namespace LtfsAdvancedSettings
                 // SecurityException is raised here and reported with the run-as-Administrator
                 // message.
                 key = Registry.LocalMachine.OpenSubKey(sb.ToString(), true);
-                // SetValue never creates the KMI key. A missing key fails at the null check before
-                // this call, so nothing is written.
+                // SetValue never creates the KMI key. A missing key leaves key null, so this call
+                // throws before anything is written.
                 key.SetValue(context_kmi_dk, value);
             }
             catch (NullReferenceException)
